@@ -51,7 +51,7 @@ namespace BaltieProject
 			ssoucet=vaha2+vaha3;
 			lsoucet=vaha1+vaha2;
 			psoucet=vaha1+vaha3;
-			bool podminka=!(vaha1>=vaha2&&vaha1>=vaha3);
+			bool podminka=!(vaha1>=vaha2&&vaha1>=vaha3&&!(vaha1==vaha3&&vaha3==vaha2));
 			if (!podminka)
 			{
 				XConsoleUtility.Write("1. člověk bude na levé straně, který má "+vaha1);
@@ -60,7 +60,7 @@ namespace BaltieProject
 				XConsoleUtility.Write("kg.");
 				
 			}
-			podminka=!(vaha1>=vaha2&&vaha3>=vaha1);
+			podminka=!(vaha1>=vaha2&&vaha3>vaha1);
 			if (!podminka)
 			{
 				XConsoleUtility.Write("3. člověk bude na levé straně, který má "+vaha3);
@@ -68,7 +68,7 @@ namespace BaltieProject
 				XConsoleUtility.Write("  Na pravé straně bude člověk 1 a 2, kteří budou mít dohromady  "+lsoucet);
 				XConsoleUtility.Write("kg.");
 			}
-			podminka=!(vaha2>=vaha1&&vaha2>=vaha3);
+			podminka=!(vaha2>vaha1&&vaha2>=vaha3);
 			if (!podminka)
 			{
 				XConsoleUtility.Write("2. člověk bude na levé straně, který má "+vaha2);
@@ -76,7 +76,7 @@ namespace BaltieProject
 				XConsoleUtility.Write("  Na pravé straně bude člověk 1 a 3, kteří budou mít dohromady  "+psoucet);
 				XConsoleUtility.Write("kg.");
 			}
-			podminka=!(vaha2>=vaha1&&vaha3>=vaha2);
+			podminka=!(vaha2>vaha1&&vaha3>vaha2);
 			if (!podminka)
 			{
 				XConsoleUtility.Write("3. člověk bude na levé straně, který má "+vaha3);
