@@ -47,16 +47,16 @@ namespace BaltieProject
 			XConsoleUtility.Write("Zadej váhu 2.  člověka:"); int vaha2 =Convert.ToInt32(Console.ReadLine());
 			XConsoleUtility.Write("Zadej váhu 3.  člověka:"); int vaha3 =Convert.ToInt32(Console.ReadLine());
 			
-			int ssoucet,lsoucet,psoucet;
-			ssoucet=vaha2+vaha3;
-			lsoucet=vaha1+vaha2;
-			psoucet=vaha1+vaha3;
+			int soucet23,soucet12,soucet13;
+			soucet23=vaha2+vaha3;
+			soucet12=vaha1+vaha2;
+			soucet13=vaha1+vaha3;
 			bool podminka=!(vaha1>=vaha2&&vaha1>=vaha3&&!(vaha1==vaha3&&vaha3==vaha2));
 			if (!podminka)
 			{
 				XConsoleUtility.Write("1. člověk bude na levé straně, který má "+vaha1);
 				XConsoleUtility.Write("kg.");
-				XConsoleUtility.Write("  Na pravé straně bude člověk 2 a 3, kteří budou mít dohromady  "+ssoucet);
+				XConsoleUtility.Write("  Na pravé straně bude člověk 2 a 3, kteří budou mít dohromady  "+soucet23);
 				XConsoleUtility.Write("kg.");
 				
 			}
@@ -65,7 +65,7 @@ namespace BaltieProject
 			{
 				XConsoleUtility.Write("3. člověk bude na levé straně, který má "+vaha3);
 				XConsoleUtility.Write("kg.");
-				XConsoleUtility.Write("  Na pravé straně bude člověk 1 a 2, kteří budou mít dohromady  "+lsoucet);
+				XConsoleUtility.Write("  Na pravé straně bude člověk 1 a 2, kteří budou mít dohromady  "+soucet12);
 				XConsoleUtility.Write("kg.");
 			}
 			podminka=!(vaha2>vaha1&&vaha2>=vaha3);
@@ -73,7 +73,7 @@ namespace BaltieProject
 			{
 				XConsoleUtility.Write("2. člověk bude na levé straně, který má "+vaha2);
 				XConsoleUtility.Write("kg.");
-				XConsoleUtility.Write("  Na pravé straně bude člověk 1 a 3, kteří budou mít dohromady  "+psoucet);
+				XConsoleUtility.Write("  Na pravé straně bude člověk 1 a 3, kteří budou mít dohromady  "+soucet13);
 				XConsoleUtility.Write("kg.");
 			}
 			podminka=!(vaha2>vaha1&&vaha3>vaha2);
@@ -81,7 +81,7 @@ namespace BaltieProject
 			{
 				XConsoleUtility.Write("3. člověk bude na levé straně, který má "+vaha3);
 				XConsoleUtility.Write("kg.");
-				XConsoleUtility.Write("  Na pravé straně bude člověk 1 a 2, kteří budou mít dohromady  "+lsoucet);
+				XConsoleUtility.Write("  Na pravé straně bude člověk 1 a 2, kteří budou mít dohromady  "+soucet12);
 				XConsoleUtility.Write("kg.");
 			}
 			podminka=!(vaha1==vaha3&&vaha3==vaha2);
